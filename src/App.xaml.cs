@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Draverix
+{
+    public partial class App : Application
+    {
+    }
+}

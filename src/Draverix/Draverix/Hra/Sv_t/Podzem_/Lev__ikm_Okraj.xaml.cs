@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace Draverix.Hra.Svět.Podzemí
+{
+    public partial class LevýŠikmýOkraj : UserControl
+    {
+        public LevýŠikmýOkraj()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Remoting.Messaging;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+namespace Draverix.Hra.Svět.Podzemí
+{
+    public partial class Voda : UserControl
+    {
+        public Voda()
+        {
+            InitializeComponent();
+        }
+    }
+}

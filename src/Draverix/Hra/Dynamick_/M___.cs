@@ -1,0 +1,85 @@
+using System;
+using Draverix.Hra.Statické;
+
+namespace Draverix.Hra.Dynamické
+{
+    using Klíč = Statické.Klíč;
+    using System.Windows;
+    using System.Windows.Controls;
+
+
+    [Serializable]
+    class Mříž
+    {
+        public enum StavMříže { Dole = 0, VPohybu = 1, Nahoře = 2 };
+
+        private Klíč.BarvyKlíčů barva;
+        private MřížZa mřížZa;
+        private MřížPřed mřížPřed;
+        private int fáze;       // integer <- <0, 22> 
+        private bool směr;      // true = skládání
+
+        public Mříž(Klíč.BarvyKlíčů barva, int fáze = 0, bool směr = false)
+        {
+            this.barva = barva;
+            mřížZa = null;
+            mřížPřed = null;
+            this.fáze = fáze;
+            this.směr = směr;
+        }
+
+        public void Vykreslit(Point pozice)
+        {
+            mřížZa = new MřížZa();
+            mřížZa.Barva = barva;
+            mřížZa.ZvednoutMříž(-4 * fáze);
+
+            Canvas.SetLeft(mřížZa, pozice.X * 56);
+            Canvas.SetTop(mřížZa, pozice.Y * 56);
+
+            mřížPřed = new MřížPřed();
+            mřížPřed.Barva = barva;
+            mřížPřed.ZvednoutMříž(-4 * fáze);
+
+            Canvas.SetLeft(mřížPřed, pozice.X * 56);
+            Canvas.SetTop(mřížPřed, pozice.Y * 56);
+        }
+
+        public Klíč.BarvyKlíčů Barva
+        { get { return barva; } }
+
+        public MřížZa MřížZa
+        { get { return mřížZa; } }
+
+        public MřížPřed MřížPřed
+        { get { return mřížPřed; } }
+
+        public StavMříže Stav
+        {
+            get
+            {
+                if (fáze == 0) return StavMříže.Dole;           // složená mříž
+                if (fáze == 22) return StavMříže.Nahoře;        // rozložená mříž
+                return StavMříže.VPohybu;                       // animace
+            }
+        }
+
+        public int Fáze
+        { get { return fáze; } }
+
+        public bool Směr
+        { get { return směr; } }
+
+        public void DalšíFáze()
+        {
+            if (směr)
+                fáze--;
+            else
+                fáze++;
+
+            double fáze2 = -4 * fáze;
+            mřížZa.ZvednoutMříž(fáze2);
+            mřížPřed.ZvednoutMříž(fáze2);
+        }
+    }
+}

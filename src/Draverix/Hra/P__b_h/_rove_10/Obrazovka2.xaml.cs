@@ -1,0 +1,41 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Draverix.Prvky;
+using Draverix.Obrázky;
+
+namespace Draverix.Hra.Příběh.Úroveň10
+{
+    /// <summary>
+    /// Logika pro Obrazovka2.xaml
+    /// </summary>
+    public partial class Obrazovka2 : UserControl, IAnimace
+    {
+        private MediaPlayer přehrávač;
+
+        public Obrazovka2(Jazyk jazyk)
+        {
+            InitializeComponent();
+
+            text.Obsah = jazyk["story10_2"];
+
+            přehrávač = new MediaPlayer();
+        }
+
+        public void Start()
+        {
+            přehrávač = Zvuk.Nahrávka("story\\slide10_2.mp3");
+            přehrávač.Play();
+        }
+
+        public void Stop()
+        {
+            přehrávač.Close();
+        }
+
+        public bool Animováno
+        {
+            get { return přehrávač.IsBuffering; }
+        }
+    }
+}

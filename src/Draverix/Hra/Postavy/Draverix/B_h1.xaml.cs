@@ -1,0 +1,10 @@
+namespace Draverix.Hra.Postavy.Draverix
+{
+    public partial class Běh1
+    {
+        public Běh1()
+        {
+            InitializeComponent();
+        }
+    }
+}

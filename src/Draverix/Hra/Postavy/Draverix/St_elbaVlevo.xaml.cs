@@ -1,0 +1,10 @@
+namespace Draverix.Hra.Postavy.Draverix
+{
+    public partial class StřelbaVlevo
+    {
+        public StřelbaVlevo()
+        {
+            InitializeComponent();
+        }
+    }
+}

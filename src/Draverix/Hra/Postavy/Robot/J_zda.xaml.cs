@@ -1,0 +1,10 @@
+namespace Draverix.Hra.Postavy.Robot
+{
+    public partial class Jízda
+    {
+        public Jízda()
+        {
+            InitializeComponent();
+        }
+    }
+}

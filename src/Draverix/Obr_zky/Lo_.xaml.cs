@@ -1,0 +1,10 @@
+namespace Draverix.Obrázky
+{
+    public partial class Loď
+    {
+        public Loď()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Draverix.Písmena
+{
+    public partial class Písmeno_g
+    {
+        public Písmeno_g()
+        {
+            InitializeComponent();
+        }
+    }
+}

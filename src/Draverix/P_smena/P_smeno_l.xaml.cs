@@ -1,0 +1,10 @@
+namespace Draverix.Písmena
+{
+    public partial class Písmeno_l
+    {
+        public Písmeno_l()
+        {
+            InitializeComponent();
+        }
+    }
+}

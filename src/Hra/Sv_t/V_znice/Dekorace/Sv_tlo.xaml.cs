@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+
+namespace Draverix.Hra.Svět.Věznice.Dekorace
+{
+    /// <summary>
+    /// Interaction logic for Světlo.xaml
+    /// </summary>
+    public partial class Světlo : UserControl
+    {
+        public Světlo(int šnůra = 0)
+        {
+            InitializeComponent();
+            this.šnůra.Height += šnůra * 56;
+            Canvas.SetTop(this.šnůra, Canvas.GetTop(this.šnůra) - šnůra * 56);
+        }
+    }
+}

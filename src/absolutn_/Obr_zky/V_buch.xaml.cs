@@ -1,0 +1,9 @@
+using System.Windows.Controls;
+
+namespace Draverix.Obrázky {
+    public partial class Výbuch : UserControl {
+        public Výbuch() {
+            InitializeComponent();
+        }
+    }
+}
