@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Písmena
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Písmeno_ľ : UserControl, IComponentConnector
+	public partial class Písmeno_ľ : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Písmeno_ľ()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/p%c3%adsmena/p%c3%adsmeno_%c4%be.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Písmena
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Písmeno_ň : UserControl, IComponentConnector
+	public partial class Písmeno_ň : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Písmeno_ň()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/p%c3%adsmena/p%c3%adsmeno_%c5%88.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Dynamické
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Život : UserControl, IComponentConnector
+	public partial class Život : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Život()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/dynamick%c3%a9/%c5%bdivot.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Obrázky
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Životy : UserControl, IComponentConnector
+	public partial class Životy : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Životy()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/obr%c3%a1zky/%c5%bdivoty.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -977,7 +977,7 @@ namespace Draverix.Hra.Svět
                     else if (dekorace2.Value.StartsWith("průchod")) dekorační.Add(new KeyValuePair<Point, Control>(dekorace2.Key, new Svět.Laboratoř.Dekorace.Průchod(dekorace2.Value[7] == 'Z' ? Svět.Laboratoř.Dekorace.Průchod.Barvy.Zelená : dekorace2.Value[7] == 'Č' ? Svět.Laboratoř.Dekorace.Průchod.Barvy.Červená : Svět.Laboratoř.Dekorace.Průchod.Barvy.Modrá)));
                     else if (dekorace2.Value == "počítač") dekorační.Add(new KeyValuePair<Point, Control>(dekorace2.Key, new Svět.Laboratoř.Dekorace.Počítač()));
                     else if (dekorace2.Value == "pracoviště") dekorační.Add(new KeyValuePair<Point, Control>(dekorace2.Key, new Svět.Laboratoř.Dekorace.Pracoviště()));
-                    else if (dekorace2.Value == "loď") dekorační.Add(new KeyValuePair<Point, Control>(dekorace2.Key, new Svět.Laboratoř.Dekorace.Loď()));
+                    else if (dekorace2.Value == "loď") dekorační.Add(new KeyValuePair<Point, Control>(dekorace2.Key, new Obrázky.Loď()));
                 }
             }
 

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using Draverix.Obrázky;
 using Draverix.Písmena;
-using Draverix.Chování;
 using System.Windows.Threading;
 using Draverix.Prvky;
 namespace Draverix.Hra.Příběh.Úroveň1 {

@@ -8,6 +8,8 @@ namespace Draverix.Hra.Příběh.Závěr {
 
 		public Obrazovka6(Prvky.Jazyk jazyk) {
 			InitializeComponent();
+			text1.Obsah = jazyk["storyZ_6"];
+			text2.Obsah = jazyk["storyZ_7"];
 			konec.Obsah = jazyk["storyZ_end"];
 			konec2.Obsah = jazyk["storyZ_end2"];
 			přehrávač = new System.Windows.Media.MediaPlayer();

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Postavy.DraverixSPadákem
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Smrt : UserControl, IComponentConnector
+	public partial class Smrt : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Smrt()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/postavy/lojzikspad%c3%a1kem/smrt.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,38 +9,13 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Postavy.Vězeň
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Běh2 : UserControl, IComponentConnector
+	public partial class Běh2 : UserControl, IComponentConnector
 	{
 		internal TextBlock flowRoot2995;
-
-		private bool _contentLoaded;
 
 		public Běh2()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/postavy/v%c4%9bze%c5%88/b%c4%9bh2.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			if (connectionId == 1)
-			{
-				flowRoot2995 = (TextBlock)target;
-				return;
-			}
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Svět.Věznice
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class HorníKonecŽebříku : UserControl, IComponentConnector
+	public partial class HorníKonecŽebříku : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public HorníKonecŽebříku()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/sv%c4%9bt/v%c4%9bznice/horn%c3%adkonec%c5%bdeb%c5%99%c3%adku.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

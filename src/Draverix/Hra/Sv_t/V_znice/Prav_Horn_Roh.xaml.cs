@@ -9,37 +9,17 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Svět.Věznice
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class PravýHorníRoh : UserControl, IComponentConnector
+	public partial class PravýHorníRoh : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public PravýHorníRoh()
 		{
 			InitializeComponent();
 		}
 
 		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/sv%c4%9bt/v%c4%9bznice/prav%c3%bdhorn%c3%adroh.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode]
 		internal Delegate _CreateDelegate(Type delegateType, string handler)
 		{
 			return Delegate.CreateDelegate(delegateType, this, handler);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Svět.Podzemí
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Pozadí : UserControl, IComponentConnector
+	public partial class Pozadí : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Pozadí()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/sv%c4%9bt/podzem%c3%ad/pozad%c3%ad.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

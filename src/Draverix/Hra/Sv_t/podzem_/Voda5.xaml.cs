@@ -9,31 +9,11 @@ using System.Windows.Markup;
 namespace Draverix.Hra.Svět.Podzemí
 {
 	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public class Voda5 : UserControl, IComponentConnector
+	public partial class Voda5 : UserControl, IComponentConnector
 	{
-		private bool _contentLoaded;
-
 		public Voda5()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri("/Draverix;component/hra/sv%c4%9bt/podzem%c3%ad/voda5.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			_contentLoaded = true;
 		}
 	}
 }

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace Draverix.Hra.Postavy.Vězeň {
+
+    /// <summary>
+    /// Běh3
+    /// </summary>
+    public partial class Běh3 : UserControl {
+        public Běh3() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Controls;
+
+namespace Draverix.Hra.Svět.Věznice {
+    public partial class StřechaPřed : UserControl {
+        public StřechaPřed() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+using System.Windows.Media;
+
+namespace Draverix.Hra.Postavy.TlustýPolicajt
+{
+    /// <summary>
+    /// Interakční logika pro Běh1.xaml
+    /// </summary>
+    public partial class Běh1 : UserControl
+    {
+        public Běh1(bool vlevo = false)
+        {
+            InitializeComponent();
+
+            if (vlevo)
+            {
+                odznak.Opacity = 0;
+                RenderTransform = new MatrixTransform(-1, 0, 0, 1, 24, 0);
+            }
+        }
+    }
+}
