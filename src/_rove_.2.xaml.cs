@@ -191,7 +191,7 @@ namespace Draverix.Obrazovky
                 {
                     mříž.Value.DalšíFáze();
                 }
-                else if (mříž.Value.Stav == Mříž.StavMříže.Zavřená && stručnýPřehled.Klíče.Contains(mříž.Value.Barva) && KontrolaMříže(draverix, mříž.Key))
+                else if (mříž.Value.Stav == Mříž.StavMříže.Dole && stručnýPřehled.Klíče.Contains(mříž.Value.Barva) && KontrolaMříže(draverix, mříž.Key))
                 {
                     mříž.Value.DalšíFáze();
                     stručnýPřehled.UbratKlíč(mříž.Value.Barva);
@@ -831,7 +831,7 @@ namespace Draverix.Obrazovky
 
         private void Kliknuto(object sender, MouseEventArgs e)
         {
-            if (časovač.IsEnabled && početPřekreslení != 0)
+            if (vykreslení.Children.Contains(pauza) && početPřekreslení != 0)
             {
                 vykreslení.Children.Remove(pauza);
                 časovač.Start();

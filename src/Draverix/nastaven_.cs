@@ -44,10 +44,10 @@ namespace Draverix.Prvky {
 					}
 				}
 				SeřaditŽebříček();
-				for (int i = 0; i < uloženéPozice.Length; ++i)
-					if (uloženéPozice[i] == null || File.Exists(Environment.CurrentDirectory + "\\save\\game" + (i + 1) + ".sav") == false)
-						uloženéPozice[i] = string.Empty;
 			} catch { }
+			for (int i = 0; i < uloženéPozice.Length; ++i)
+				if (uloženéPozice[i] == null || File.Exists(Environment.CurrentDirectory + "\\save\\game" + (i + 1) + ".sav") == false)
+					uloženéPozice[i] = string.Empty;
 		}
 
 		public string Jazyk {

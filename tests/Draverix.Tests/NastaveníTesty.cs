@@ -66,6 +66,17 @@ namespace Draverix.Tests
         }
 
         [Fact]
+        public void PřiPrvnímSpuštěníJsouVšechnaUloženíPrázdná()
+        {
+            using (new PracovníAdresář())
+            {
+                var nastavení = new Nastavení();
+                for (int číslo = 1; číslo <= 5; ++číslo)
+                    Assert.Equal(string.Empty, nastavení.UloženáPozice(číslo));
+            }
+        }
+
+        [Fact]
         public void NázevUloženíPlatíJenSeSouboremUložení()
         {
             using (new PracovníAdresář())

@@ -1,8 +1,7 @@
 using Draverix.Hra;
 using Draverix.Hra.Dynamické;
-using Draverix.Hra.Dynamické.Klíč;
-using Draverix.Hra.Pasivní;
-using Draverix.Hra.Postavy.Postava;
+using static Draverix.Hra.Dynamické.Klíč;
+using static Draverix.Hra.Postavy.Postava;
 using Draverix.Obrazovky;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
 using System;
-using Draverix.Hra.Statické;
 
 namespace Draverix.Hra.Dynamické
 {
-    using Klíč = Statické.Klíč;
     using System.Windows;
     using System.Windows.Controls;
 
