@@ -195,6 +195,7 @@ namespace Draverix.Obrazovky
         private void SvětDekorace()
         {
             Objekt.Dekorace(vektorSvěta, plán, styl, dekorace, jemnéTypy, false);
+            Objekt.JemnéTypyDekorací(dekorace, jemnéTypy);
             Dispatcher.BeginInvoke((Action)(() =>
             {
                 zobrazeníNázvu.Procenta = 39;

@@ -37,7 +37,7 @@ namespace Draverix.Tests
             foreach (string soubor in Directory.GetFiles(zdroje, "*.cs", SearchOption.AllDirectories))
                 foreach (Match m in Regex.Matches(File.ReadAllText(soubor), "azyk\\[\"([^\"]+)\"\\]"))
                     klíče.Add(m.Groups[1].Value);
-            for (int úroveň = 1; úroveň <= 16; ++úroveň)
+            for (int úroveň = 1; úroveň <= Draverix.Hra.DataÚrovní.PosledníÚroveň; ++úroveň)
                 klíče.Add("level" + úroveň);
             return klíče;
         }
