@@ -82,6 +82,7 @@ namespace Draverix.Obrazovky
         {
             okno.KeyUp -= KonecNázvuÚrovně;
             okno.MouseUp -= KonecNázvuÚrovně;
+            časovač.Stop();
         }
     }
 }
