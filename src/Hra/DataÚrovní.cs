@@ -852,7 +852,7 @@ namespace Draverix.Hra
                 Start = Stojí(new Pozice(new Point(3, 12)), 1, 12),
                 Nepřátelé = { { Stojí(Pozice.TlustýPolicajt, 19, 12), Postava.Postavy.TlustýPolicajt } },
                 Cíl = { { new Point(32, 5), true } },
-                Portály = { { new Point(13, 12), new Point(24, 5) } },
+                Portály = { { new Point(13, 12), new Point(24, 5) }, { new Point(23, 5), new Point(12, 12) } },
                 Baterie = { Věc(2, 12), Věc(5, 6), Věc(8, 12), Věc(9, 12) },
                 Klíče = { { Věc(7, 6), Klíč.BarvyKlíčů.Červený }, { Věc(21, 6), Klíč.BarvyKlíčů.Žlutý } },
                 Mříže = { { new Point(11, 11), new Mříž(Klíč.BarvyKlíčů.Červený) }, { new Point(28, 4), new Mříž(Klíč.BarvyKlíčů.Žlutý) } },
