@@ -81,15 +81,17 @@ namespace Draverix.Obrazovky
             bitmapyPostav = new Dictionary<string, System.Windows.Media.Imaging.BitmapFrame>();
             foreach (string postava in Postava.Typy(Postava.Postavy.Všichni))
             {
+                FileStream soubor = null;
                 try
                 {
-                    FileStream soubor = new FileStream(cestaCache + @"\" + postava + ".dat", FileMode.Open);
+                    soubor = new FileStream(cestaCache + @"\" + postava + ".dat", FileMode.Open);
                     System.Windows.Media.Imaging.PngBitmapDecoder bitmap = new System.Windows.Media.Imaging.PngBitmapDecoder(soubor, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.Default);
                     bitmapyPostav.Add(postava, bitmap.Frames[0]);
                     otevřenéSoubory.Add(soubor);
                 }
                 catch
                 {
+                    if (soubor != null) soubor.Close();
                     System.Windows.Controls.Canvas postavaVektor = new System.Windows.Controls.Canvas();
                     postavaVektor.Children.Add(Postava.Vektor(postava));
                     System.Windows.Controls.Canvas.SetLeft(postavaVektor.Children[0], 30);
@@ -139,15 +141,17 @@ namespace Draverix.Obrazovky
             catch { }
             bitmapaSvěta.Width = velikostSvětaVpx.Width * poměr;
             bitmapaSvěta.Height = velikostSvětaVpx.Height * poměr;
+            FileStream soubor = null;
             try
             {
-                FileStream soubor = new FileStream(cestaCache + @"\level" + čísloÚrovně + @"\svet.dat", FileMode.Open);
+                soubor = new FileStream(cestaCache + @"\level" + čísloÚrovně + @"\svet.dat", FileMode.Open);
                 System.Windows.Media.Imaging.PngBitmapDecoder bitmap = new System.Windows.Media.Imaging.PngBitmapDecoder(soubor, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.Default);
                 bitmapaSvěta.Source = bitmap.Frames[0];
                 otevřenéSoubory.Add(soubor);
             }
             catch
             {
+                if (soubor != null) soubor.Close();
                 vektorSvěta = new System.Windows.Controls.Canvas();
                 vektorSvěta.Width = velikostSvětaVpx.Width;
                 vektorSvěta.Height = velikostSvětaVpx.Height;
@@ -223,15 +227,17 @@ namespace Draverix.Obrazovky
         {
             bitmapaPředLojzikem.Width = velikostSvětaVpx.Width * poměr;
             bitmapaPředLojzikem.Height = velikostSvětaVpx.Height * poměr;
+            FileStream soubor = null;
             try
             {
-                FileStream soubor = new FileStream(cestaCache + @"\level" + čísloÚrovně + @"\pred.dat", FileMode.Open);
+                soubor = new FileStream(cestaCache + @"\level" + čísloÚrovně + @"\pred.dat", FileMode.Open);
                 System.Windows.Media.Imaging.PngBitmapDecoder bitmap = new System.Windows.Media.Imaging.PngBitmapDecoder(soubor, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.Default);
                 bitmapaPředLojzikem.Source = bitmap.Frames[0];
                 otevřenéSoubory.Add(soubor);
             }
             catch
             {
+                if (soubor != null) soubor.Close();
                 vektorPředLojzikem = new System.Windows.Controls.Canvas();
                 vektorPředLojzikem.Width = velikostSvětaVpx.Width;
                 vektorPředLojzikem.Height = velikostSvětaVpx.Height;
@@ -351,15 +357,17 @@ namespace Draverix.Obrazovky
             dymBitmapy = new Dictionary<string, System.Windows.Media.Imaging.BitmapFrame>();
             foreach (KeyValuePair<string, Control> i in dynamické)
             {
+                FileStream soubor = null;
                 try
                 {
-                    FileStream soubor = new FileStream(cestaCache + @"\" + i.Key + ".dat", FileMode.Open);
+                    soubor = new FileStream(cestaCache + @"\" + i.Key + ".dat", FileMode.Open);
                     System.Windows.Media.Imaging.PngBitmapDecoder bitmap = new System.Windows.Media.Imaging.PngBitmapDecoder(soubor, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.Default);
                     dymBitmapy.Add(i.Key, bitmap.Frames[0]);
                     otevřenéSoubory.Add(soubor);
                 }
                 catch
                 {
+                    if (soubor != null) soubor.Close();
                     System.Windows.Controls.Canvas dymática = new System.Windows.Controls.Canvas();
                     dymática.Width = i.Value.Width;
                     dymática.Height = i.Value.Height;
@@ -470,6 +478,7 @@ namespace Draverix.Obrazovky
             }
             catch
             {
+                return bitmap;
             }
             renderTargetBitmap.Clear();
             return bitmap;
