@@ -12,6 +12,7 @@ namespace Draverix.Prvky
     public partial class Autoři : UserControl, IAnimace
     {
         MediaPlayer přehrávač;
+        bool namlouvá;
         public Autoři()
         {
             InitializeComponent();
@@ -24,7 +25,11 @@ namespace Draverix.Prvky
         }
         public void Start()
         {
+            přehrávač.Close();
             přehrávač = Zvuk.Nahrávka("story\\slideZ_7.mp3");
+            přehrávač.MediaOpened += delegate { namlouvá = true; };
+            přehrávač.MediaEnded += delegate { namlouvá = false; };
+            přehrávač.MediaFailed += delegate { namlouvá = false; };
             přehrávač.Play();
         }
         public void Stop()
@@ -33,7 +38,7 @@ namespace Draverix.Prvky
         }
         public bool Animováno
         {
-            get { return přehrávač.IsBuffering; }
+            get { return namlouvá; }
         }
     }
 }
