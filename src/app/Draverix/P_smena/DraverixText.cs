@@ -344,7 +344,7 @@ namespace Draverix.Písmena
               break;
           }
           řádka.Last().Children.Add(písmeno);
-          šířka += písmeno.Width;
+          šířka += double.IsNaN(písmeno.Width) ? 0 : písmeno.Width;
         }
       }
     }

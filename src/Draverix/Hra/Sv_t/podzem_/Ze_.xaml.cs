@@ -19,7 +19,7 @@ namespace Draverix.Hra.Svět.Podzemí {
 				var vzor = new Ellipse { Width = velikost, Height = výška };
 				Canvas.SetLeft(vzor, levy);
 				Canvas.SetTop(vzor, horní);
-				vzor.RenderTransform = new RotateTransform(úhel, velikost/2,velikost/2);
+				vzor.RenderTransform = new RotateTransform(úhel, velikost/2,výška/2);
 				vzor.Stroke = Brushes.Black;
 				vzor.StrokeThickness=0.7;
 				vzor.Fill = new SolidColorBrush(Color.FromRgb(160,160,160));
