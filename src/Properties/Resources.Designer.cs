@@ -22,8 +22,7 @@ namespace Draverix.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager správce = new ResourceManager("Draverix.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = správce;
+                    resourceMan = new ResourceManager("Draverix.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }

@@ -1,15 +1,10 @@
 using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 
 namespace Draverix.Písmena
 {
-	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public partial class Písmeno_č : UserControl, IComponentConnector
+	public partial class Písmeno_č : UserControl
 	{
 		public Písmeno_č()
 		{

@@ -1,18 +1,11 @@
 using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 
 namespace Draverix.Hra.Postavy.Vězeň
 {
-	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public partial class Omráčení : UserControl, IComponentConnector
+	public partial class Omráčení : UserControl
 	{
-		internal TextBlock flowRoot2995;
-
 		public Omráčení()
 		{
 			InitializeComponent();

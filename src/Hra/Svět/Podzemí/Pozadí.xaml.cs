@@ -1,15 +1,10 @@
 using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 
 namespace Draverix.Hra.Svět.Podzemí
 {
-	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public partial class Pozadí : UserControl, IComponentConnector
+	public partial class Pozadí : UserControl
 	{
 		public Pozadí()
 		{

@@ -1,25 +1,14 @@
 using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 
 namespace Draverix.Hra.Svět.Věznice.Dekorace
 {
-	[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-	public partial class SchodyDolů : UserControl, IComponentConnector
+	public partial class SchodyDolů : UserControl
 	{
 		public SchodyDolů()
 		{
 			InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		internal Delegate _CreateDelegate(Type delegateType, string handler)
-		{
-			return Delegate.CreateDelegate(delegateType, this, handler);
 		}
 	}
 }
