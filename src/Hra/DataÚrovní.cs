@@ -101,7 +101,7 @@ namespace Draverix.Hra
         /// </summary>
         private static Pozice Stojí(Pozice vzor, int x, int y)
         {
-            vzor.Souřadnice = new Point(x * 7 + 3, y * 7 - 5);
+            vzor.Souřadnice = new Point(x * Obrazovky.Úroveň.šířkaObjektu + 3, y * Obrazovky.Úroveň.výškaObjektu - 5);
             return vzor;
         }
 
@@ -110,7 +110,7 @@ namespace Draverix.Hra
         /// </summary>
         private static Point Věc(int x, int y)
         {
-            return new Point(x * 7 + 2, y * 7 + 2);
+            return new Point(x * Obrazovky.Úroveň.šířkaObjektu + 2, y * Obrazovky.Úroveň.výškaObjektu + 2);
         }
 
         /// <summary>

@@ -61,8 +61,8 @@ namespace Draverix.Hra {
 			return 9.0 - (0.0625 * (x - 12) * (x - 12));
 		}
 		public static Boolean VSobě(Pozice první, Pozice druhá, Boolean prvníJemná = true, Boolean druháJemná = true) {
-			if (!prvníJemná) první.Souřadnice = new Point(první.Souřadnice.X * 7, první.Souřadnice.Y * 7);
-			if (!druháJemná) druhá.Souřadnice = new Point(druhá.Souřadnice.X * 7, druhá.Souřadnice.Y * 7);
+			if (!prvníJemná) první.Souřadnice = new Point(první.Souřadnice.X * Obrazovky.Úroveň.šířkaObjektu, první.Souřadnice.Y * Obrazovky.Úroveň.výškaObjektu);
+			if (!druháJemná) druhá.Souřadnice = new Point(druhá.Souřadnice.X * Obrazovky.Úroveň.šířkaObjektu, druhá.Souřadnice.Y * Obrazovky.Úroveň.výškaObjektu);
 			return (první.Souřadnice.X <= druhá.Souřadnice.X + druhá.Velikost.X) && (první.Souřadnice.Y <= druhá.Souřadnice.Y + druhá.Velikost.Y) && (druhá.Souřadnice.X <= první.Souřadnice.X + první.Velikost.X) && (druhá.Souřadnice.Y <= první.Souřadnice.Y + první.Velikost.Y);
 		}
 		public override string ToString() {

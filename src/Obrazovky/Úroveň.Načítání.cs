@@ -159,7 +159,7 @@ namespace Draverix.Obrazovky
                 {
                     for (int sloupec = 0; sloupec < šířkaÚrovně; sloupec++)
                     {
-                        vektorSvěta.Children.Add(new Objekt(plán[řádek][sloupec], styl[řádek][sloupec], new System.Windows.Point(56 * sloupec, 56 * řádek), okno));
+                        vektorSvěta.Children.Add(new Objekt(plán[řádek][sloupec], styl[řádek][sloupec], new System.Windows.Point(šířkaObjektuVpx * sloupec, výškaObjektuVpx * řádek), okno));
                     }
                 }
                 Dispatcher.BeginInvoke((Action)(() =>
@@ -244,7 +244,7 @@ namespace Draverix.Obrazovky
                 for (int i = 0; i < střílny.Count; i++)
                 {
                     Pozice střílna = střílny[i];
-                    vektorPředLojzikem.Children.Add(new Objekt('I', styl[(int)střílna.Souřadnice.Y - 1][(int)(střílna.Souřadnice.X)], new System.Windows.Point(56 * střílna.Souřadnice.X, 56 * střílna.Souřadnice.Y), okno));
+                    vektorPředLojzikem.Children.Add(new Objekt('I', styl[(int)střílna.Souřadnice.Y - 1][(int)(střílna.Souřadnice.X)], new System.Windows.Point(šířkaObjektuVpx * střílna.Souřadnice.X, výškaObjektuVpx * střílna.Souřadnice.Y), okno));
                     střílny[i] = střílna;
                 }
                 Dispatcher.BeginInvoke((Action)(() =>
@@ -368,53 +368,53 @@ namespace Draverix.Obrazovky
                 catch
                 {
                     if (soubor != null) soubor.Close();
-                    System.Windows.Controls.Canvas dymática = new System.Windows.Controls.Canvas();
-                    dymática.Width = i.Value.Width;
-                    dymática.Height = i.Value.Height;
-                    dymática.Children.Add(i.Value);
-                    dymBitmapy.Add(i.Key, UloženíBitmapy(dymática, i.Key + ".dat"));
+                    System.Windows.Controls.Canvas dynamickýVektor = new System.Windows.Controls.Canvas();
+                    dynamickýVektor.Width = i.Value.Width;
+                    dynamickýVektor.Height = i.Value.Height;
+                    dynamickýVektor.Children.Add(i.Value);
+                    dymBitmapy.Add(i.Key, UloženíBitmapy(dynamickýVektor, i.Key + ".dat"));
                 }
             }
             foreach (KeyValuePair<Pozice, KeyValuePair<int, Image>> tělíčko in body)
             {
                 tělíčko.Value.Value.Source = dymBitmapy["diamant" + tělíčko.Value.Key];
-                Canvas.SetLeft(tělíčko.Value.Value, Math.Round((double)(tělíčko.Key.Souřadnice.X / šířkaObjektu * 56 * poměr)));
-                Canvas.SetTop(tělíčko.Value.Value, Math.Round((double)(tělíčko.Key.Souřadnice.Y / šířkaObjektu * 56 * poměr)));
+                Canvas.SetLeft(tělíčko.Value.Value, Math.Round(tělíčko.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
+                Canvas.SetTop(tělíčko.Value.Value, Math.Round(tělíčko.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(tělíčko.Value.Value);
             }
             foreach (KeyValuePair<Pozice, Image> lahvička in baterie)
             {
                 lahvička.Value.Source = dymBitmapy["baterie"];
-                Canvas.SetLeft(lahvička.Value, Math.Round((double)(lahvička.Key.Souřadnice.X / šířkaObjektu * 56 * poměr)));
-                Canvas.SetTop(lahvička.Value, Math.Round((double)(lahvička.Key.Souřadnice.Y / šířkaObjektu * 56 * poměr)));
+                Canvas.SetLeft(lahvička.Value, Math.Round(lahvička.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
+                Canvas.SetTop(lahvička.Value, Math.Round(lahvička.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(lahvička.Value);
             }
             foreach (KeyValuePair<Pozice, Image> srdíčko in životy)
             {
                 srdíčko.Value.Source = dymBitmapy["zivot"];
-                Canvas.SetLeft(srdíčko.Value, Math.Round((double)((srdíčko.Key.Souřadnice.X / šířkaObjektu * 56 - 2) * poměr)));
-                Canvas.SetTop(srdíčko.Value, Math.Round((double)((srdíčko.Key.Souřadnice.Y / šířkaObjektu * 56 - 2) * poměr)));
+                Canvas.SetLeft(srdíčko.Value, Math.Round((srdíčko.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx - 2) * poměr));
+                Canvas.SetTop(srdíčko.Value, Math.Round((srdíčko.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx - 2) * poměr));
                 vrstvaSBody.Children.Add(srdíčko.Value);
             }
             foreach (KeyValuePair<Pozice, KeyValuePair<Klíč.BarvyKlíčů, Image>> klíček in klíče)
             {
                 klíček.Value.Value.Source = dymBitmapy["klic" + ((int)klíček.Value.Key)];
-                Canvas.SetLeft(klíček.Value.Value, Math.Round((double)(klíček.Key.Souřadnice.X / šířkaObjektu * 56 * poměr)));
-                Canvas.SetTop(klíček.Value.Value, Math.Round((double)(klíček.Key.Souřadnice.Y / šířkaObjektu * 56 * poměr)));
+                Canvas.SetLeft(klíček.Value.Value, Math.Round(klíček.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
+                Canvas.SetTop(klíček.Value.Value, Math.Round(klíček.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(klíček.Value.Value);
             }
             if (zbraň != null)
             {
                 vykresleníZbraně = new Fén();
-                Canvas.SetLeft(vykresleníZbraně, zbraň.Value.Souřadnice.X / šířkaObjektu * 56 * poměr);
-                Canvas.SetTop(vykresleníZbraně, zbraň.Value.Souřadnice.Y / šířkaObjektu * 56 * poměr);
+                Canvas.SetLeft(vykresleníZbraně, zbraň.Value.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr);
+                Canvas.SetTop(vykresleníZbraně, zbraň.Value.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr);
                 vrstvaSBody.Children.Add(vykresleníZbraně);
             }
             if (padák != null)
             {
                 vykresleníPadáku = new Padák();
-                Canvas.SetLeft(vykresleníPadáku, padák.Value.Souřadnice.X / šířkaObjektu * 56 * poměr);
-                Canvas.SetTop(vykresleníPadáku, padák.Value.Souřadnice.Y / šířkaObjektu * 56 * poměr);
+                Canvas.SetLeft(vykresleníPadáku, padák.Value.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr);
+                Canvas.SetTop(vykresleníPadáku, padák.Value.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr);
                 vrstvaSBody.Children.Add(vykresleníPadáku);
             }
             stručnýPřehled.Visibility = Visibility.Visible;

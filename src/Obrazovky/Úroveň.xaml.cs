@@ -294,7 +294,7 @@ namespace Draverix.Obrazovky
             {
                 foreach (KeyValuePair<Point, bool> c in cíl)
                 {
-                    if (!c.Value && Pozice.VSobě(draverix, new Pozice(new Point(7, 7), Pozice.Druhy.Stání, new Point(c.Key.X * šířkaObjektu, c.Key.Y * výškaObjektu), true, 0, 0), true, true))
+                    if (!c.Value && Pozice.VSobě(draverix, new Pozice(new Point(šířkaObjektu, výškaObjektu), Pozice.Druhy.Stání, new Point(c.Key.X * šířkaObjektu, c.Key.Y * výškaObjektu), true, 0, 0), true, true))
                     {
                         závěrečnáAnimace = true;
                         break;
@@ -1246,7 +1246,7 @@ namespace Draverix.Obrazovky
 
         private int FázeŽebříku(Pozice pozice)
         {
-            int fáze = (int)pozice.Souřadnice.Y % 7 % 2;
+            int fáze = (int)pozice.Souřadnice.Y % výškaObjektu % 2;
             Point dlaždice = new Point(Math.Floor(pozice.Souřadnice.X / šířkaObjektu), Math.Floor(pozice.Souřadnice.Y / výškaObjektu));
             if (plán[(int)dlaždice.Y][(int)dlaždice.X] == 'ž')
             {

@@ -32,15 +32,15 @@ namespace Draverix.Hra.Dynamické
             mřížZa.Barva = barva;
             mřížZa.ZvednoutMříž(-4 * fáze);
 
-            Canvas.SetLeft(mřížZa, pozice.X * 56);
-            Canvas.SetTop(mřížZa, pozice.Y * 56);
+            Canvas.SetLeft(mřížZa, pozice.X * Obrazovky.Úroveň.šířkaObjektuVpx);
+            Canvas.SetTop(mřížZa, pozice.Y * Obrazovky.Úroveň.výškaObjektuVpx);
 
             mřížPřed = new MřížPřed();
             mřížPřed.Barva = barva;
             mřížPřed.ZvednoutMříž(-4 * fáze);
 
-            Canvas.SetLeft(mřížPřed, pozice.X * 56);
-            Canvas.SetTop(mřížPřed, pozice.Y * 56);
+            Canvas.SetLeft(mřížPřed, pozice.X * Obrazovky.Úroveň.šířkaObjektuVpx);
+            Canvas.SetTop(mřížPřed, pozice.Y * Obrazovky.Úroveň.výškaObjektuVpx);
         }
 
         public Klíč.BarvyKlíčů Barva
@@ -75,9 +75,9 @@ namespace Draverix.Hra.Dynamické
             else
                 fáze++;
 
-            double fáze2 = -4 * fáze;
-            mřížZa.ZvednoutMříž(fáze2);
-            mřížPřed.ZvednoutMříž(fáze2);
+            double posun = -4 * fáze;
+            mřížZa.ZvednoutMříž(posun);
+            mřížPřed.ZvednoutMříž(posun);
         }
     }
 }

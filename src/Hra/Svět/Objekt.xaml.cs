@@ -927,8 +927,8 @@ namespace Draverix.Hra.Svět
 
             foreach (KeyValuePair<Point, Control> control in doplňující)
             {
-                Canvas.SetLeft(control.Value, control.Key.X * 56);
-                Canvas.SetTop(control.Value, control.Key.Y * 56);
+                Canvas.SetLeft(control.Value, control.Key.X * Obrazovky.Úroveň.šířkaObjektuVpx);
+                Canvas.SetTop(control.Value, control.Key.Y * Obrazovky.Úroveň.výškaObjektuVpx);
                 vrstva.Children.Add(control.Value);
             }
         }
@@ -983,8 +983,8 @@ namespace Draverix.Hra.Svět
 
             foreach (KeyValuePair<Point, Control> control in dekorační)
             {
-                Canvas.SetLeft(control.Value, control.Key.X * 56);
-                Canvas.SetTop(control.Value, control.Key.Y * 56);
+                Canvas.SetLeft(control.Value, control.Key.X * Obrazovky.Úroveň.šířkaObjektuVpx);
+                Canvas.SetTop(control.Value, control.Key.Y * Obrazovky.Úroveň.výškaObjektuVpx);
                 vrstva.Children.Add(control.Value);
             }
         }
@@ -996,18 +996,18 @@ namespace Draverix.Hra.Svět
                 if (kvp.Value == "postel")
                 {
                     for (int y = 3; y < 7; y++)
-                        jemnéTypy.Add(new Point(kvp.Key.X * 7, kvp.Key.Y * 7 + y), 'Z');
+                        jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + y), 'Z');
                     for (int x = 1; x < 12; x++)
-                        jemnéTypy.Add(new Point(kvp.Key.X * 7 + x, kvp.Key.Y * 7 + 4), 'Z');
+                        jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu + x, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + 4), 'Z');
                     for (int y = 4; y < 7; y++)
-                        jemnéTypy.Add(new Point(kvp.Key.X * 7 + 12, kvp.Key.Y * 7 + y), 'Z');
-                    jemnéTypy.Add(new Point(kvp.Key.X * 7 + 12, kvp.Key.Y * 7 + 3), 'K');
-                    jemnéTypy.Add(new Point(kvp.Key.X * 7, kvp.Key.Y * 7 + 2), 'K');
+                        jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu + 12, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + y), 'Z');
+                    jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu + 12, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + 3), 'K');
+                    jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + 2), 'K');
                 }
                 else if (kvp.Value == "schodyDolů")
                 {
                     for (int y = -18; y < 0; y++)
-                        jemnéTypy.Add(new Point(kvp.Key.X * 7 + 19, kvp.Key.Y * 7 + y), 'Z');
+                        jemnéTypy.Add(new Point(kvp.Key.X * Obrazovky.Úroveň.šířkaObjektu + 19, kvp.Key.Y * Obrazovky.Úroveň.výškaObjektu + y), 'Z');
                 }
             }
         }

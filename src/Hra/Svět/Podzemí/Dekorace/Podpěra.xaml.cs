@@ -8,8 +8,8 @@ namespace Draverix.Hra.Svět.Podzemí.Dekorace {
 
 		public Podpěra(Int32 výška) {
 			InitializeComponent();
-			předek.Height = 1 + výška * 56;
-			strana.Data = Geometry.Parse("M33.5," + (výška * 56) + " 36.5," + (výška * 56 - 6) + " 36.5,0 33.5,0");
+			předek.Height = 1 + výška * Obrazovky.Úroveň.výškaObjektuVpx;
+			strana.Data = Geometry.Parse("M33.5," + (výška * Obrazovky.Úroveň.výškaObjektuVpx) + " 36.5," + (výška * Obrazovky.Úroveň.výškaObjektuVpx - 6) + " 36.5,0 33.5,0");
 		}
 	}
 }

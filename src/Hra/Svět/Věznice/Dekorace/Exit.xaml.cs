@@ -16,7 +16,7 @@ namespace Draverix.Hra.Svět.Věznice.Dekorace
             {
                 this.šipka.RenderTransform = new MatrixTransform(-1, 0, 0, 1, 56, 0);
             }
-            this.sloupek.Height = 56 * sloupek;
+            this.sloupek.Height = Obrazovky.Úroveň.výškaObjektuVpx * sloupek;
         }
     }
 }

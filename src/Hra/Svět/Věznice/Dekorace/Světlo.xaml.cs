@@ -12,8 +12,8 @@ namespace Draverix.Hra.Svět.Věznice.Dekorace
         public Světlo(int šnůra = 0)
         {
             InitializeComponent();
-            this.šnůra.Height += šnůra * 56;
-            Canvas.SetTop(this.šnůra, Canvas.GetTop(this.šnůra) - šnůra * 56);
+            this.šnůra.Height += šnůra * Obrazovky.Úroveň.výškaObjektuVpx;
+            Canvas.SetTop(this.šnůra, Canvas.GetTop(this.šnůra) - šnůra * Obrazovky.Úroveň.výškaObjektuVpx);
         }
     }
 }
