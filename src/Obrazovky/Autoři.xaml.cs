@@ -16,7 +16,7 @@ namespace Draverix.Obrazovky
         private Draverix.Prvky.Menu.Menu zpět;
         private HlavníOkno okno;
         private bool zobrazení; //true zobrazuje, false odstraňuje
-        private System.Windows.Threading.DispatcherTimer časovař;
+        private System.Windows.Threading.DispatcherTimer časovač;
 
         public Autoři(HlavníOkno okno)
         {
@@ -33,10 +33,10 @@ namespace Draverix.Obrazovky
             this.okno.Kurzor = true;
             this.Opacity = 0;
             this.zobrazení = true;
-            this.časovař = new System.Windows.Threading.DispatcherTimer();
-            this.časovař.Interval = new TimeSpan(0, 0, 0, 0, 50);
-            this.časovař.Tick += Animace;
-            this.časovař.Start();
+            this.časovač = new System.Windows.Threading.DispatcherTimer();
+            this.časovač.Interval = new TimeSpan(0, 0, 0, 0, 50);
+            this.časovač.Tick += Animace;
+            this.časovač.Start();
             this.autoři.Start();
         }
 
@@ -45,7 +45,7 @@ namespace Draverix.Obrazovky
             this.autoři.Stop();
             this.zpět.ZrušitFunkčnost();
             this.zobrazení = false;
-            this.časovař.Start();
+            this.časovač.Start();
         }
 
         private void Animace(Object source, EventArgs e)
@@ -56,7 +56,7 @@ namespace Draverix.Obrazovky
                 if (this.Opacity >= 1)
                 { 
                     this.zobrazení = false;
-                    this.časovař.Stop();
+                    this.časovač.Stop();
                 }
             }
             else
@@ -64,7 +64,7 @@ namespace Draverix.Obrazovky
                 this.Opacity -= 0.2;
                 if (this.Opacity <= 0)
                 {
-                    this.časovař.Stop();
+                    this.časovač.Stop();
                     this.okno.vykreslení.Children.Remove(this);
                     this.okno.Kurzor = false;
                     this.okno.HlavníMenu();

@@ -98,9 +98,9 @@ namespace Draverix.Prvky {
 				dokument.WriteEndElement();
 
 				dokument.WriteStartElement("SaveGames");
-				foreach (string i in uloženéPozice) {
+				foreach (string název in uloženéPozice) {
 					dokument.WriteStartElement("Game");
-					dokument.WriteAttributeString("name", i);
+					dokument.WriteAttributeString("name", název);
 					dokument.WriteEndElement();
 				}
 				dokument.WriteEndElement();

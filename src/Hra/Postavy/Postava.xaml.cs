@@ -248,9 +248,9 @@ namespace Draverix.Hra.Postavy
         /// <summary>
         /// Převlékání na jiný typ figurky
         /// </summary>
-        public void Mutace(Postavy postava)
+        public void Mutace(Postavy typPostavy)
         {
-            typPostavy = postava;
+            this.typPostavy = typPostavy;
         }
 
         /// <summary>

@@ -36,19 +36,19 @@ namespace Draverix.Prvky.Menu
 
         private void Přeoznačení()
         {
-            Int32 s = -1;
+            Int32 nověOznačeno = -1;
             for (Int32 i = 0; i < this.zobrazeníPoložek.Children.Count; i++)
             {
                 if (i != this.označeno && (this.zobrazeníPoložek.Children[i] as Položka).Označeno != false)
                 {
-                    s = i;
+                    nověOznačeno = i;
                 }
                 else
                 {
                     (this.zobrazeníPoložek.Children[i] as Položka).Odznačit();
                 }
             }
-            this.označeno = s;
+            this.označeno = nověOznačeno;
         }
 
         public void ZmáčknutaKlávesa(Object sender, KeyEventArgs e)

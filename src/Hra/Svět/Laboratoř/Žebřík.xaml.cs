@@ -13,20 +13,20 @@ namespace Draverix.Hra.Svět.Laboratoř
         {
             InitializeComponent();
 
-            byte sloupce = 3;
+            byte počet = 3;
             byte posun = 8;
             if (čtyři)
             {
-                sloupce = 4;
+                počet = 4;
                 posun = 0;
             }    
 
-            for (byte řádek = 0; řádek < sloupce; řádek++)
+            for (byte řádek = 0; řádek < počet; řádek++)
             {
-                Path pathKruh = new Path();
-                pathKruh.Style = (Style)Resources["horizontální"];
-                Canvas.SetTop(pathKruh, řádek * 16 + posun);
-                vykreslení.Children.Add(pathKruh);
+                Path příčka = new Path();
+                příčka.Style = (Style)Resources["horizontální"];
+                Canvas.SetTop(příčka, řádek * 16 + posun);
+                vykreslení.Children.Add(příčka);
             }
         }
     }

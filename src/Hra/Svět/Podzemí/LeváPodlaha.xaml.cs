@@ -15,8 +15,8 @@ namespace Draverix.Hra.Svět.Podzemí
         {
             this.InitializeComponent();
             Random náhoda = (Application.Current.MainWindow as HlavníOkno).Náhoda;
-            int pravD = náhoda.Next(38, 75);
-            for (int i = 1; i <= pravD; i++)
+            int počet = náhoda.Next(38, 75);
+            for (int i = 1; i <= počet; i++)
             {
                 double velikost = (náhoda.NextDouble() / 2) + 0.7;
                 double kraj = (náhoda.NextDouble() * 56);

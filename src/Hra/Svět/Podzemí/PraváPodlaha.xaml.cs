@@ -20,18 +20,18 @@ namespace Draverix.Hra.Svět.Podzemí
             int cest = rnd.Next(26, 57);
             for (int i = 1; i <= cest; i++) {
                 double velikost = rnd.NextDouble() / 2 + 0.7;
-                double sZaokrouhlením = rnd.NextDouble() * 56;
-                double xZaokrouhlením = rnd.NextDouble() * 29;
+                double zleva = rnd.NextDouble() * 56;
+                double shora = rnd.NextDouble() * 29;
 
-                sZaokrouhlením -= (xZaokrouhlením - 14.5) / 2;
-                xZaokrouhlením += 41.5 - sZaokrouhlením / 2;
+                zleva -= (shora - 14.5) / 2;
+                shora += 41.5 - zleva / 2;
 
                 Ellipse cesta = new Ellipse();
                 cesta.Width = cesta.Height = velikost;
                 cesta.Fill = Brushes.Black;
 
-                Canvas.SetLeft(cesta, sZaokrouhlením);
-                Canvas.SetTop(cesta, xZaokrouhlením);
+                Canvas.SetLeft(cesta, zleva);
+                Canvas.SetTop(cesta, shora);
                 plátno.Children.Add(cesta);
             }
         }

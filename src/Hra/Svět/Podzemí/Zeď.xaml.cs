@@ -8,8 +8,8 @@ namespace Draverix.Hra.Svět.Podzemí {
 			InitializeComponent();
 			var hlavníOkno=(HlavníOkno)Application.Current.MainWindow;
 			var rnd=hlavníOkno.Náhoda;
-			var k1=rnd.Next(0,4);	//počet vzorů na zeď
-  for(int oblouk=1;oblouk<=k1;oblouk++) {
+			var početVzorů=rnd.Next(0,4);	//počet vzorů na zeď
+  for(int oblouk=1;oblouk<=početVzorů;oblouk++) {
   var velikost=rnd.NextDouble()*2.5+3.5;	//velikost rovnoběžné osy
   var výška=(rnd.NextDouble()/2+0.5)*velikost; //velikost kolmé osy
   var levy=rnd.NextDouble()*(55-velikost)+1; //horizontální pozice vzoru
