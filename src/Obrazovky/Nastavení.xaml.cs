@@ -46,12 +46,12 @@ namespace Draverix.Obrazovky
 
             // Tlačítko "uložit"
             položky[2] = new Položka(this.okno.Jazyk["buttonSave"], 50);
-            (položky[2] as Položka).Kliknuto += Uložit;
-            (položky[2] as Položka).Margin = new Thickness(0, 50, 0, 0);
+            položky[2].Kliknuto += Uložit;
+            položky[2].Margin = new Thickness(0, 50, 0, 0);
 
             // Tlačítko "zpět"
             položky[3] = new Položka(this.okno.Jazyk["buttonBack"], 50);
-            (položky[3] as Položka).Kliknuto += Zpět;
+            položky[3].Kliknuto += Zpět;
             
             // Sestavení menu
             menu = new Prvky.Menu.Menu(okno, položky);

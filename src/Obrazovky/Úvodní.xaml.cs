@@ -20,7 +20,6 @@ namespace Draverix.Obrazovky
         /// </summary>
         public Úvodní(HlavníOkno okno)
         {
-            FázeAnimace animaceKonec = null;
             InitializeComponent();
             this.okno = okno;
             this.uvádí.Obsah = this.okno.Jazyk["start_presents"];
@@ -33,12 +32,11 @@ namespace Draverix.Obrazovky
             časovač.Start();
             this.okno.KeyUp += new KeyEventHandler(DoKonce);
             this.okno.MouseUp += new MouseButtonEventHandler(DoKonce);
-            animaceKonec = new FázeAnimace(() =>
+            this.KonecAnimace += new FázeAnimace(() =>
             {
                 časovač.Stop();
                 this.okno.Opacity = 1;
             });
-            this.KonecAnimace += animaceKonec;
             přehrávač = new MediaPlayer();
         }
 

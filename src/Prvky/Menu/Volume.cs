@@ -14,17 +14,17 @@ namespace Draverix.Prvky.Menu
 
             this.ukázka = ukázka;
             hlasitost = new Výška();
-            hlasitost.Nastavit((double)nastaveno / (double)max);
-            ZměnaHodnoty += (Nastavovač.Prázdný)Aktualizace;
+            hlasitost.Nastavit((double)nastaveno / max);
+            ZměnaHodnoty += Aktualizace;
 
             obsahNastavovače.Children.Add(hlasitost);
         }
 
         private void Aktualizace() {
-            hlasitost.Nastavit((double)vybrané / (double)max);
+            hlasitost.Nastavit((double)vybrané / max);
             if (ukázka != null) {
                 ukázka.Position = new TimeSpan();
-                ukázka.Volume = (double)vybrané / (double)max;
+                ukázka.Volume = (double)vybrané / max;
                 ukázka.Play();
             }
         }
