@@ -36,27 +36,27 @@ namespace Draverix.Obrazovky
         radek.Height = GridLength.Auto;
         vykreslení.RowDefinitions.Add(radek);
 
-        Label poradí = new Label();
-        poradí.Foreground = new SolidColorBrush(Color.FromRgb(255, 255, 80));
-        Grid.SetRow(poradí, i);
-        String tit;
+        Label pořadí = new Label();
+        pořadí.Foreground = new SolidColorBrush(Color.FromRgb(255, 255, 80));
+        Grid.SetRow(pořadí, i);
+        String titul;
         switch (i)
         {
           case 1:
-            tit = this.okno.Jazyk["highScore_first"];
+            titul = this.okno.Jazyk["highScore_first"];
             break;
           case 2:
-            tit = this.okno.Jazyk["highScore_second"];
+            titul = this.okno.Jazyk["highScore_second"];
             break;
           case 3:
-            tit = this.okno.Jazyk["highScore_third"];
+            titul = this.okno.Jazyk["highScore_third"];
             break;
           default:
-            tit = this.okno.Jazyk["highScore_nextNumber"].Replace("%number%", i.ToString());
+            titul = this.okno.Jazyk["highScore_nextNumber"].Replace("%number%", i.ToString());
             break;
         }
-        poradí.Content = tit;
-        vykreslení.Children.Add(poradí);
+        pořadí.Content = titul;
+        vykreslení.Children.Add(pořadí);
 
         Label jméno = new Label();
         jméno.Foreground = new SolidColorBrush(Color.FromRgb(255, 255, 80));

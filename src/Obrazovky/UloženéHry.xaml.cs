@@ -27,7 +27,7 @@ namespace Draverix.Obrazovky
             časovač.Tick += DalšíFáze;
             časovač.Start();
             this.nadpis.Obsah = nadpis;
-            var pp = new Položka[6];
+            var položky = new Položka[6];
             for (int i = 0; i < 5; i++)
             {
                 TextBlock t = new TextBlock();
@@ -42,28 +42,28 @@ namespace Draverix.Obrazovky
                     t.Text = this.okno.NastaveníHry.UloženáPozice(i + 1);
                 }
 
-                pp[i] = new Položka(t, 40);
+                položky[i] = new Položka(t, 40);
 
                 if (prázdné || this.okno.NastaveníHry.UloženáPozice(i + 1) != string.Empty) { 
-                    int positionIndex = i + 1;
-                    pp[i].Kliknuto += () => {
+                    int číslo = i + 1;
+                    položky[i].Kliknuto += () => {
                         menu.ZrušitFunkčnost();
-                        pozice = positionIndex;
+                        pozice = číslo;
                         fáze = 20;
                         časovač.Start();
                     };
                 }
             }
-            pp[5] = new Položka(this.okno.Jazyk["buttonBack"], 45);
-            pp[5].Margin = new System.Windows.Thickness(0, 35, 0, 0);
-            pp[5].Kliknuto += () => {
+            položky[5] = new Položka(this.okno.Jazyk["buttonBack"], 45);
+            položky[5].Margin = new System.Windows.Thickness(0, 35, 0, 0);
+            položky[5].Kliknuto += () => {
                 menu.ZrušitFunkčnost();
                 pozice = -1;
                 fáze = 20;
                 časovač.Start();
             };
             
-            menu = new Prvky.Menu.Menu(this.okno, pp);
+            menu = new Prvky.Menu.Menu(this.okno, položky);
             menu.Margin = new System.Windows.Thickness(0, 112, 0, 0);
             menu.VerticalAlignment = System.Windows.VerticalAlignment.Top;
             menu.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;

@@ -354,7 +354,7 @@ namespace Draverix.Obrazovky
             dynamické.Add("klic4", new Klíč() { Barva = Klíč.BarvyKlíčů.Červený });
             dynamické.Add("klic5", new Klíč() { Barva = Klíč.BarvyKlíčů.Fialový });
             dynamické.Add("klic6", new Klíč() { Barva = Klíč.BarvyKlíčů.Oranžový });
-            dymBitmapy = new Dictionary<string, System.Windows.Media.Imaging.BitmapFrame>();
+            bitmapyDynamických = new Dictionary<string, System.Windows.Media.Imaging.BitmapFrame>();
             foreach (KeyValuePair<string, Control> i in dynamické)
             {
                 FileStream soubor = null;
@@ -362,7 +362,7 @@ namespace Draverix.Obrazovky
                 {
                     soubor = new FileStream(cestaCache + @"\" + i.Key + ".dat", FileMode.Open);
                     System.Windows.Media.Imaging.PngBitmapDecoder bitmap = new System.Windows.Media.Imaging.PngBitmapDecoder(soubor, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.Default);
-                    dymBitmapy.Add(i.Key, bitmap.Frames[0]);
+                    bitmapyDynamických.Add(i.Key, bitmap.Frames[0]);
                     otevřenéSoubory.Add(soubor);
                 }
                 catch
@@ -372,33 +372,33 @@ namespace Draverix.Obrazovky
                     dynamickýVektor.Width = i.Value.Width;
                     dynamickýVektor.Height = i.Value.Height;
                     dynamickýVektor.Children.Add(i.Value);
-                    dymBitmapy.Add(i.Key, UloženíBitmapy(dynamickýVektor, i.Key + ".dat"));
+                    bitmapyDynamických.Add(i.Key, UloženíBitmapy(dynamickýVektor, i.Key + ".dat"));
                 }
             }
             foreach (KeyValuePair<Pozice, KeyValuePair<int, Image>> tělíčko in body)
             {
-                tělíčko.Value.Value.Source = dymBitmapy["diamant" + tělíčko.Value.Key];
+                tělíčko.Value.Value.Source = bitmapyDynamických["diamant" + tělíčko.Value.Key];
                 Canvas.SetLeft(tělíčko.Value.Value, Math.Round(tělíčko.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
                 Canvas.SetTop(tělíčko.Value.Value, Math.Round(tělíčko.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(tělíčko.Value.Value);
             }
             foreach (KeyValuePair<Pozice, Image> lahvička in baterie)
             {
-                lahvička.Value.Source = dymBitmapy["baterie"];
+                lahvička.Value.Source = bitmapyDynamických["baterie"];
                 Canvas.SetLeft(lahvička.Value, Math.Round(lahvička.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
                 Canvas.SetTop(lahvička.Value, Math.Round(lahvička.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(lahvička.Value);
             }
             foreach (KeyValuePair<Pozice, Image> srdíčko in životy)
             {
-                srdíčko.Value.Source = dymBitmapy["zivot"];
+                srdíčko.Value.Source = bitmapyDynamických["zivot"];
                 Canvas.SetLeft(srdíčko.Value, Math.Round((srdíčko.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx - 2) * poměr));
                 Canvas.SetTop(srdíčko.Value, Math.Round((srdíčko.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx - 2) * poměr));
                 vrstvaSBody.Children.Add(srdíčko.Value);
             }
             foreach (KeyValuePair<Pozice, KeyValuePair<Klíč.BarvyKlíčů, Image>> klíček in klíče)
             {
-                klíček.Value.Value.Source = dymBitmapy["klic" + ((int)klíček.Value.Key)];
+                klíček.Value.Value.Source = bitmapyDynamických["klic" + ((int)klíček.Value.Key)];
                 Canvas.SetLeft(klíček.Value.Value, Math.Round(klíček.Key.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx * poměr));
                 Canvas.SetTop(klíček.Value.Value, Math.Round(klíček.Key.Souřadnice.Y / výškaObjektu * výškaObjektuVpx * poměr));
                 vrstvaSBody.Children.Add(klíček.Value.Value);

@@ -59,7 +59,7 @@ namespace Draverix.Obrazovky
         private List<KeyValuePair<System.Windows.Point, string>> dekorace;
         private Canvas vektorSvěta, vektorPředLojzikem;
         private Size velikostSvětaVpx;
-        private Dictionary<string, BitmapFrame> bitmapyPostav, dymBitmapy;
+        private Dictionary<string, BitmapFrame> bitmapyPostav, bitmapyDynamických;
         private List<FileStream> otevřenéSoubory;
         private Příběh příběh;
         private bool závěrečnáAnimace;
@@ -792,19 +792,19 @@ namespace Draverix.Obrazovky
                 Image obrázek = new Image();
                 if (náboj.Druh == Pozice.Druhy.NábojStřílny)
                 {
-                    obrázek.Source = dymBitmapy["nabojStrilny"];
+                    obrázek.Source = bitmapyDynamických["nabojStrilny"];
                 }
                 else if (náboj.Druh == Pozice.Druhy.KapkaKrápníku)
                 {
-                    obrázek.Source = dymBitmapy["kapkaKrapniku"];
+                    obrázek.Source = bitmapyDynamických["kapkaKrapniku"];
                 }
                 else if (náboj.Druh == Pozice.Druhy.StřelaStřílny)
                 {
-                    obrázek.Source = dymBitmapy["strelaStrilny"];
+                    obrázek.Source = bitmapyDynamických["strelaStrilny"];
                 }
                 else if (náboj.Druh == Pozice.Druhy.Střela)
                 {
-                    obrázek.Source = dymBitmapy["strela"];
+                    obrázek.Source = bitmapyDynamických["strela"];
                 }
                 Canvas.SetLeft(obrázek, Math.Round((náboj.Souřadnice.X / šířkaObjektu * šířkaObjektuVpx - 4) * poměr));
                 Canvas.SetTop(obrázek, Math.Round((náboj.Souřadnice.Y / výškaObjektu * výškaObjektuVpx - 4) * poměr));
@@ -1345,7 +1345,7 @@ namespace Draverix.Obrazovky
             bitmapaPředLojzikem = null;
             bitmapaSvěta = null;
             bitmapyPostav = null;
-            dymBitmapy = null;
+            bitmapyDynamických = null;
             Content = null;
             instance = null;
         }

@@ -257,12 +257,12 @@ namespace Draverix.Hra.Postavy
         /// Vykresluje postavu na základě zadané pozice a druhu postavy
         /// </summary>
         /// <param name="oPozice">Pozice a stav postavy</param>
-        /// <param name="oDraverixBitmapy">Dictionary obrázků</param>
-        public void Vykreslit(object oPozice, object oDraverixBitmapy)
+        /// <param name="oBitmapyPostav">Dictionary obrázků</param>
+        public void Vykreslit(object oPozice, object oBitmapyPostav)
         {
             Pozice pozice = (Pozice)oPozice;
-            Dictionary<String, BitmapFrame> draverixBitmapy =
-                oDraverixBitmapy as Dictionary<String, BitmapFrame>;
+            Dictionary<String, BitmapFrame> bitmapyPostav =
+                oBitmapyPostav as Dictionary<String, BitmapFrame>;
             if (pozice.Směr)
             {
                 postava.RenderTransform = new MatrixTransform(-1, 0, 0, 1,
@@ -287,39 +287,39 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Draverix:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["DraverixStani"];
+                        postava.Source = bitmapyPostav["DraverixStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["DraverixBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["DraverixBeh2"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["DraverixBeh3"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["DraverixBeh4"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["DraverixBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["DraverixBeh2"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["DraverixBeh3"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["DraverixBeh4"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Pád || pozice.Druh == Pozice.Druhy.Skok)
                     {
-                        postava.Source = draverixBitmapy["DraverixSkok"];
+                        postava.Source = bitmapyPostav["DraverixSkok"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Žebřík)
                     {
-                        if (pozice.Fáze == 0) postava.Source = draverixBitmapy["DraverixZebrik1"];
-                        else if (pozice.Fáze == 1) postava.Source = draverixBitmapy["DraverixZebrik2"];
+                        if (pozice.Fáze == 0) postava.Source = bitmapyPostav["DraverixZebrik1"];
+                        else if (pozice.Fáze == 1) postava.Source = bitmapyPostav["DraverixZebrik2"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["DraverixSmrt"];
+                        postava.Source = bitmapyPostav["DraverixSmrt"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 7);
                     }
                     else if (pozice.Druh == Pozice.Druhy.Zatčen)
                     {
-                        postava.Source = draverixBitmapy["DraverixZatcen"];
+                        postava.Source = bitmapyPostav["DraverixZatcen"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 7);
                     }
                     else if (pozice.Druh == Pozice.Druhy.DoZádu)
                     {
-                        postava.Source = draverixBitmapy["DraverixDoZadu"];
+                        postava.Source = bitmapyPostav["DraverixDoZadu"];
                         postava.Opacity = 1 - pozice.Fáze / 12.0;
                         Panel.SetZIndex(this, 1);
                     }
@@ -329,22 +329,22 @@ namespace Draverix.Hra.Postavy
                         {
                             if (pozice.Směr)
                             {
-                                postava.Source = draverixBitmapy["DraverixStrelbaVlevo"];
+                                postava.Source = bitmapyPostav["DraverixStrelbaVlevo"];
                             }
                             else
                             {
-                                postava.Source = draverixBitmapy["DraverixStrelbaVpravo"];
+                                postava.Source = bitmapyPostav["DraverixStrelbaVpravo"];
                             }
                         }
                         else
                         {
                             if (pozice.Směr)
                             {
-                                postava.Source = draverixBitmapy["DraverixStrelbaVlevoZveda"];
+                                postava.Source = bitmapyPostav["DraverixStrelbaVlevoZveda"];
                             }
                             else
                             {
-                                postava.Source = draverixBitmapy["DraverixStrelbaVpravoZveda"];
+                                postava.Source = bitmapyPostav["DraverixStrelbaVpravoZveda"];
                             }
                         }
                         postava.RenderTransform = null;
@@ -353,39 +353,39 @@ namespace Draverix.Hra.Postavy
                 case Postavy.DraverixSPadákem:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["DraverixSPadakemStani"];
+                        postava.Source = bitmapyPostav["DraverixSPadakemStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["DraverixSPadakemBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["DraverixSPadakemBeh2"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["DraverixSPadakemBeh3"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["DraverixSPadakemBeh4"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["DraverixSPadakemBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["DraverixSPadakemBeh2"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["DraverixSPadakemBeh3"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["DraverixSPadakemBeh4"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Pád || pozice.Druh == Pozice.Druhy.Skok)
                     {
-                        postava.Source = draverixBitmapy["DraverixSPadakemSkok"];
+                        postava.Source = bitmapyPostav["DraverixSPadakemSkok"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Žebřík)
                     {
-                        if (pozice.Fáze == 0) postava.Source = draverixBitmapy["DraverixSPadakemZebrik1"];
-                        else if (pozice.Fáze == 1) postava.Source = draverixBitmapy["DraverixSPadakemZebrik2"];
+                        if (pozice.Fáze == 0) postava.Source = bitmapyPostav["DraverixSPadakemZebrik1"];
+                        else if (pozice.Fáze == 1) postava.Source = bitmapyPostav["DraverixSPadakemZebrik2"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["DraverixSPadakemSmrt"];
+                        postava.Source = bitmapyPostav["DraverixSPadakemSmrt"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 7);
                     }
                     else if (pozice.Druh == Pozice.Druhy.Zatčen)
                     {
-                        postava.Source = draverixBitmapy["DraverixSPadakemZatcen"];
+                        postava.Source = bitmapyPostav["DraverixSPadakemZatcen"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 7);
                     }
                     else if (pozice.Druh == Pozice.Druhy.DoZádu)
                     {
-                        postava.Source = draverixBitmapy["DraverixSPadakemDoZadu"];
+                        postava.Source = bitmapyPostav["DraverixSPadakemDoZadu"];
                         postava.Opacity = 1 - pozice.Fáze / 12.0;
                         Panel.SetZIndex(this, 1);
                     }
@@ -395,22 +395,22 @@ namespace Draverix.Hra.Postavy
                         {
                             if (pozice.Směr)
                             {
-                                postava.Source = draverixBitmapy["DraverixSPadakemStrelbaVlevo"];
+                                postava.Source = bitmapyPostav["DraverixSPadakemStrelbaVlevo"];
                             }
                             else
                             {
-                                postava.Source = draverixBitmapy["DraverixSPadakemStrelbaVpravo"];
+                                postava.Source = bitmapyPostav["DraverixSPadakemStrelbaVpravo"];
                             }
                         }
                         else
                         {
                             if (pozice.Směr)
                             {
-                                postava.Source = draverixBitmapy["DraverixSPadakemStrelbaVlevoZveda"];
+                                postava.Source = bitmapyPostav["DraverixSPadakemStrelbaVlevoZveda"];
                             }
                             else
                             {
-                                postava.Source = draverixBitmapy["DraverixSPadakemStrelbaVpravoZveda"];
+                                postava.Source = bitmapyPostav["DraverixSPadakemStrelbaVpravoZveda"];
                             }
                         }
                         postava.RenderTransform = null;
@@ -419,18 +419,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Policajt:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["PolicajtStani"];
+                        postava.Source = bitmapyPostav["PolicajtStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["PolicajtBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["PolicajtBeh2"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["PolicajtBeh3"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["PolicajtBeh4"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["PolicajtBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["PolicajtBeh2"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["PolicajtBeh3"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["PolicajtBeh4"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["PolicajtOmraceni"];
+                        postava.Source = bitmapyPostav["PolicajtOmraceni"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 5);
                     }
@@ -438,18 +438,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.TlustýPolicajt:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["TlustyPolicajtStani" + (pozice.Směr ? 'L' : 'R')];
+                        postava.Source = bitmapyPostav["TlustyPolicajtStani" + (pozice.Směr ? 'L' : 'R')];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Chůze)
                     {
-                        if (pozice.Fáze == 0) postava.Source = draverixBitmapy["TlustyPolicajtChuze1" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 1) postava.Source = draverixBitmapy["TlustyPolicajtChuze2" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 2) postava.Source = draverixBitmapy["TlustyPolicajtChuze3" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 3) postava.Source = draverixBitmapy["TlustyPolicajtChuze4" + (pozice.Směr ? 'L' : 'R')];
+                        if (pozice.Fáze == 0) postava.Source = bitmapyPostav["TlustyPolicajtChuze1" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 1) postava.Source = bitmapyPostav["TlustyPolicajtChuze2" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 2) postava.Source = bitmapyPostav["TlustyPolicajtChuze3" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 3) postava.Source = bitmapyPostav["TlustyPolicajtChuze4" + (pozice.Směr ? 'L' : 'R')];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["TlustyPolicajtOmraceni"];
+                        postava.Source = bitmapyPostav["TlustyPolicajtOmraceni"];
                         Panel.SetZIndex(this, 5);
                     }
                     postava.RenderTransform = null;
@@ -457,18 +457,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Vězeň:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["VezenStani"];
+                        postava.Source = bitmapyPostav["VezenStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["VezenBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["VezenBeh2"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["VezenBeh3"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["VezenBeh4"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["VezenBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["VezenBeh2"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["VezenBeh3"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["VezenBeh4"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["VezenOmraceni"];
+                        postava.Source = bitmapyPostav["VezenOmraceni"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 5);
                     }
@@ -476,18 +476,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Medvěd:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["MedvedStani"];
+                        postava.Source = bitmapyPostav["MedvedStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["MedvedBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["MedvedStani"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["MedvedBeh2"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["MedvedStani"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["MedvedBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["MedvedStani"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["MedvedBeh2"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["MedvedStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["MedvedOmraceni"];
+                        postava.Source = bitmapyPostav["MedvedOmraceni"];
                         Panel.SetZIndex(this, 5);
                         postava.RenderTransform = null;
                     }
@@ -495,18 +495,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Myslivec:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["MyslivecStani" + (pozice.Směr ? 'L' : 'R')];
+                        postava.Source = bitmapyPostav["MyslivecStani" + (pozice.Směr ? 'L' : 'R')];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Chůze)
                     {
-                        if (pozice.Fáze == 0) postava.Source = draverixBitmapy["MyslivecBeh1" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 1) postava.Source = draverixBitmapy["MyslivecBeh2" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 2) postava.Source = draverixBitmapy["MyslivecBeh3" + (pozice.Směr ? 'L' : 'R')];
-                        else if (pozice.Fáze == 3) postava.Source = draverixBitmapy["MyslivecBeh4" + (pozice.Směr ? 'L' : 'R')];
+                        if (pozice.Fáze == 0) postava.Source = bitmapyPostav["MyslivecBeh1" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 1) postava.Source = bitmapyPostav["MyslivecBeh2" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 2) postava.Source = bitmapyPostav["MyslivecBeh3" + (pozice.Směr ? 'L' : 'R')];
+                        else if (pozice.Fáze == 3) postava.Source = bitmapyPostav["MyslivecBeh4" + (pozice.Směr ? 'L' : 'R')];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["MyslivecOmraceni"];
+                        postava.Source = bitmapyPostav["MyslivecOmraceni"];
                         Panel.SetZIndex(this, 5);
                     }
                     postava.RenderTransform = null;
@@ -514,18 +514,18 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Těžkooděnec:
                     if (pozice.Druh == Pozice.Druhy.Stání)
                     {
-                        postava.Source = draverixBitmapy["TezkoodenecStani"];
+                        postava.Source = bitmapyPostav["TezkoodenecStani"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Běh)
                     {
-                        if (pozice.Fáze <= 1) postava.Source = draverixBitmapy["TezkoodenecBeh1"];
-                        else if (pozice.Fáze <= 3) postava.Source = draverixBitmapy["TezkoodenecBeh2"];
-                        else if (pozice.Fáze <= 5) postava.Source = draverixBitmapy["TezkoodenecBeh3"];
-                        else if (pozice.Fáze <= 7) postava.Source = draverixBitmapy["TezkoodenecBeh4"];
+                        if (pozice.Fáze <= 1) postava.Source = bitmapyPostav["TezkoodenecBeh1"];
+                        else if (pozice.Fáze <= 3) postava.Source = bitmapyPostav["TezkoodenecBeh2"];
+                        else if (pozice.Fáze <= 5) postava.Source = bitmapyPostav["TezkoodenecBeh3"];
+                        else if (pozice.Fáze <= 7) postava.Source = bitmapyPostav["TezkoodenecBeh4"];
                     }
                     else if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["TezkoodenecOmraceni"];
+                        postava.Source = bitmapyPostav["TezkoodenecOmraceni"];
                         postava.RenderTransform = null;
                         Panel.SetZIndex(this, 5);
                     }
@@ -533,10 +533,10 @@ namespace Draverix.Hra.Postavy
                 case Postavy.Robot:
                     if (pozice.Druh == Pozice.Druhy.Smrt)
                     {
-                        postava.Source = draverixBitmapy["RobotOmraceni"];
+                        postava.Source = bitmapyPostav["RobotOmraceni"];
                         Panel.SetZIndex(this, 5);
                     }
-                    else postava.Source = draverixBitmapy["RobotJizda"];
+                    else postava.Source = bitmapyPostav["RobotJizda"];
                     break;
             }
         }
